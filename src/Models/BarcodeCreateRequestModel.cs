@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using GALREVAN.Framework.Entities.QRService;
+
+namespace GALREVAN.QRService.Models
+{
+    /// <summary>
+    /// バーコードデータ作成リクエストモデル
+    /// </summary>
+    public class BarcodeCreateRequestModel
+    {
+        /// <summary>
+        /// バーコードの項目情報のリスト
+        /// </summary>
+        public List<BarcodeItem>? BarcodeItems { get; set; }
+    }
+}
