@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GALREVAN.Framework.Entities.QRService;
 
 namespace GALREVAN.QRService.Models
 {
