@@ -96,16 +96,18 @@ namespace GALREVAN.QRService.Tests
 
             using var codeJson = JsonDocument.Parse(JsonSerializer.Serialize(code, Web));
             using var lotJson = JsonDocument.Parse(JsonSerializer.Serialize(lot, Web));
+            var sentCode = codeJson.RootElement;
+            var sentLot = lotJson.RootElement;
 
-            Assert.Equal(applicationId, codeJson.RootElement.GetProperty("applicationId").GetGuid());
-            Assert.Equal("QR1", codeJson.RootElement.GetProperty("code").GetString());
-            Assert.Equal("default", codeJson.RootElement.GetProperty("type").GetString());
-            Assert.Equal(0, codeJson.RootElement.GetProperty("order").GetInt32());
-            Assert.True(codeJson.RootElement.GetProperty("isActive").GetBoolean());
-            Assert.Equal(applicationId, lotJson.RootElement.GetProperty("applicationId").GetGuid());
-            Assert.Equal("L1", lotJson.RootElement.GetProperty("code").GetString());
-            Assert.Equal(100, lotJson.RootElement.GetProperty("numberOfStamp").GetInt32());
-            Assert.True(lotJson.RootElement.GetProperty("isPublish").GetBoolean());
+            Assert.Equal(applicationId, sentCode.GetProperty("applicationId").GetGuid());
+            Assert.Equal("QR1", sentCode.GetProperty("code").GetString());
+            Assert.Equal("default", sentCode.GetProperty("type").GetString());
+            Assert.Equal(0, sentCode.GetProperty("order").GetInt32());
+            Assert.True(sentCode.GetProperty("isActive").GetBoolean());
+            Assert.Equal(applicationId, sentLot.GetProperty("applicationId").GetGuid());
+            Assert.Equal("L1", sentLot.GetProperty("code").GetString());
+            Assert.Equal(100, sentLot.GetProperty("numberOfStamp").GetInt32());
+            Assert.True(sentLot.GetProperty("isPublish").GetBoolean());
         }
 
         [Fact]
@@ -117,10 +119,12 @@ namespace GALREVAN.QRService.Tests
             var multiple = Bind<BarcodeMultipleCreateRequestModel>(
                 "{\"barcodeMultipleCreateModels\":[{\"barcodeItems\":[{\"value\":\"4\"}]}]}");
 
+            static (string, bool, int) Read(BarcodeItem item) => (item.Value, item.IsShowLabel, item.BarcodeType);
+
             Assert.Equal(3, grouped.BarcodeOnRow);
-            Assert.Equal(("1", true, 0), (grouped.BarcodeItems[0][0].Value, grouped.BarcodeItems[0][0].IsShowLabel, grouped.BarcodeItems[0][0].BarcodeType));
-            Assert.Equal(("2", false, 2), (grouped.BarcodeItems[1][0].Value, grouped.BarcodeItems[1][0].IsShowLabel, grouped.BarcodeItems[1][0].BarcodeType));
-            Assert.Equal(("3", true, 0), (single.BarcodeItems[0].Value, single.BarcodeItems[0].IsShowLabel, single.BarcodeItems[0].BarcodeType));
+            Assert.Equal(("1", true, 0), Read(grouped.BarcodeItems[0][0]));
+            Assert.Equal(("2", false, 2), Read(grouped.BarcodeItems[1][0]));
+            Assert.Equal(("3", true, 0), Read(single.BarcodeItems[0]));
             Assert.Equal("4", multiple.BarcodeMultipleCreateModels.Single().BarcodeItems.Single().Value);
         }
 
