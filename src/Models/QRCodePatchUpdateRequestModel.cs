@@ -47,10 +47,10 @@ namespace GALREVAN.QRService.Models
         public virtual string ImageUrl { get; set; }
 
         /// <inheritdoc/>
-        public virtual List<GALREVAN.Framework.Entities.Metadata.MetadataValue> MetadataContentObjs { get; set; }
+        public virtual List<MetadataValue> MetadataContentObjs { get; set; }
         public virtual string MetaContentType { get; set; }
         /// <inheritdoc/>
-        public virtual List<GALREVAN.Framework.Entities.LabelsObj> LabelsObjs { get; set; }
+        public virtual List<LabelsObj> LabelsObjs { get; set; }
         public virtual List<RelatedObj> RelatedObjs { get; set; }
         /// <summary>
         /// This is nullable here, so null can mean the value was not sent. The full update model

@@ -90,13 +90,13 @@ namespace GALREVAN.QRService.Models
         /// Type is [Required], but it defaults to "default", so omitting it still passes
         /// validation. Order defaults to 0 and IsActive defaults to true.
         /// </summary>
-        public virtual List<GALREVAN.Framework.Entities.LabelsObj> LabelsObjs { get; set; }
+        public virtual List<LabelsObj> LabelsObjs { get; set; }
 
         /// <summary>
         /// Id defaults to Guid.Empty when the caller does not send it. The Id summary states that
         /// an Id is generated on create and must be supplied on update.
         /// </summary>
-        public virtual List<GALREVAN.Framework.Entities.RelatedObj> RelatedObjs { get; set; }
+        public virtual List<RelatedObj> RelatedObjs { get; set; }
         
         /// <inheritdoc />
         public virtual bool IsActive { get; set; } = true;
