@@ -7,6 +7,12 @@ using System.ComponentModel.DataAnnotations;
 
 namespace GALREVAN.QRService.Models
 {
+    /// <summary>
+    /// Type is [Required], but it defaults to "default", so omitting it still passes
+    /// validation. Order defaults to 0 and IsActive defaults to true. Id defaults to Guid.Empty
+    /// when the caller does not send it; the Id summary states that an Id is generated on create
+    /// and must be supplied on update.
+    /// </summary>
     /// <inheritdoc
     ///     cref="IApplicationEntity" />
     /// <inheritdoc
@@ -86,16 +92,10 @@ namespace GALREVAN.QRService.Models
         /// </summary>
         public virtual List<MetadataValue> MetadataContentObjs { get; set; }
         public virtual string MetaContentType { get; set; }
-        /// <summary>
-        /// Type is [Required], but it defaults to "default", so omitting it still passes
-        /// validation. Order defaults to 0 and IsActive defaults to true.
-        /// </summary>
+        /// <inheritdoc />
         public virtual List<LabelsObj> LabelsObjs { get; set; }
 
-        /// <summary>
-        /// Id defaults to Guid.Empty when the caller does not send it. The Id summary states that
-        /// an Id is generated on create and must be supplied on update.
-        /// </summary>
+        /// <inheritdoc />
         public virtual List<RelatedObj> RelatedObjs { get; set; }
         
         /// <inheritdoc />
